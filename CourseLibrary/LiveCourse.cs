@@ -91,12 +91,12 @@ namespace CourseLibrary
     {
 
         /// <summary>
-        /// The duration of 2 is set on its own and is not worked out from the "1 Month" in the
-        /// name. Changing one does not change the other.
+        /// The duration is in months and has to agree with the "1 Month" in the name; change both
+        /// together.
         /// </summary>
         public ONetCourse()
         {
-            this.CourseDuration = 2;
+            this.CourseDuration = 1;
             this.CourseName =  "Learn .net in 1 Month";
         }
 

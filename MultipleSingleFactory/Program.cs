@@ -1,5 +1,4 @@
 using System;
-using CorporateCourseFactory;
 using CourseLibrary;
 namespace MultipleSingleFactory
 {
@@ -15,7 +14,7 @@ namespace MultipleSingleFactory
             Console.WriteLine("\n");
             // The raw input goes to the factory as typed, with no trimming or case change, and its
             // result is used without a null check, so unmatched input depends on CreateCourse.
-            AbstractCourse theFirstCourse = CorporateCourseFactory.CorporateCourseFactory.CreateCourse(courseType);
+            AbstractCourse theFirstCourse = CorporateCourseFactory.CreateCourse(courseType);
             Console.WriteLine("DrateFenExecutive:Course " + theFirstCourse.CourseName + " Created , Duration will be " + theFirstCourse.CourseDuration);
         }
     }

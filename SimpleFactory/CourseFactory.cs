@@ -4,21 +4,21 @@ namespace SimpleFactory
 {
     public class CourseFactory
     {
-        public static ICourse CreateCourse(string ScheduleType)
+        public static AbstractCourse CreateCourse(string ScheduleType)
         {
-            ICourse course = null;
+            AbstractCourse course = null;
 
             switch (ScheduleType)
             {
                 case "N":
                     course = new NetCourse();
                     break;
-                case "Corporate":
+                case "J":
                     course = new JavaCourse();
                     break;
             }
 
-            // Any ScheduleType other than exact, case-sensitive "N" or "Corporate", including
+            // Any ScheduleType other than exact, case-sensitive "N" or "J", including
             // null, leaves course null, so this call throws NullReferenceException.
             course.CreateCourseMaterial();
             // Material is prepared before the schedule.
