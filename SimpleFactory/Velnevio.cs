@@ -7,8 +7,7 @@ namespace SimpleFactory
         /// </summary>
         public CourseLibrary.AbstractCourse GetCourse(string ScheduleType)
         {
-            CourseLibrary.AbstractCourse oCourse = CourseFactory.CreateCourse(ScheduleType);
-            return oCourse;
+            return CourseFactory.CreateCourse(ScheduleType);
         }
     }
 }
